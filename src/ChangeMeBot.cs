@@ -32,10 +32,10 @@ namespace AmazonsAI
 				{
 					for (int j = -1; j < 2; ++j) 
 					{
-						// CheckOutOfBounds returns true when the point lies on the board, so the
+						// CheckInBounds returns true when the point lies on the board, so the
 						// index check runs only for in-range squares; a value of 0 marks a free
 						// square.
-						if (CheckOutOfBounds (new Point (pawn.Position.X + i, pawn.Position.Y + j)) && board [pawn.Position.X + i] [pawn.Position.Y + j] == 0) 
+						if (CheckInBounds (new Point (pawn.Position.X + i, pawn.Position.Y + j)) && board [pawn.Position.X + i] [pawn.Position.Y + j] == 0) 
 						{
 							returnMove.ID = pawn.ID;
 							returnMove.MoveTo = new Point (pawn.Position.X + i, pawn.Position.Y + j);
@@ -60,7 +60,7 @@ namespace AmazonsAI
 		/// &&&&&&&&V NON-VIRTUAL METHODS V&&&&&&&&&
 		/// </summary>
 		/// <param name="point">Point.</param>
-		private bool CheckOutOfBounds(Point point)
+		private bool CheckInBounds(Point point)
 		{
 			if (point.X < Owner.GameInstance.Width && point.X >= 0 && point.Y < Owner.GameInstance.Height && point.Y >= 0)
 			{
